@@ -8,11 +8,10 @@ public class HouseAppInfoTests {
 	}
 
 	[Fact]
-	public void DeserializeReadsKeysGiven() {
-		var info = HouseAppInfo.Deserialize("{\"rewardReceived\":true,\"reward\":7}");
-		Assert.Null(info.packageName);
-		Assert.True(info.rewardReceived);
-		Assert.Equal(7, info.reward);
+	public void DeserializeReadsKeys() {
+		foreach (var text in new[] { "{\"_t\":\"HouseAppInfo\"}", "{\"_t\":\"HouseAppInfo\",\"packageName\":\"a\",\"rewardReceived\":true,\"reward\":7}" }) {
+			Assert.Equal(text, HouseAppInfo.Deserialize(text).Serialize());
+		}
 		Assert.Null(HouseAppInfo.Deserialize("[1]"));
 		Assert.Null(HouseAppInfo.Deserialize(""));
 	}
